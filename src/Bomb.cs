@@ -14,8 +14,7 @@ public class Bomb : MonoBehaviour {
         mt = this.transform;
         t = GameObject.Find("Message").transform.GetChild(0).GetComponent<Text>();
         // Slot 0 of the instantiation data must hold an int layer, or the cast throws.
-        object[] temp = this.gameObject.GetPhotonView().instantiationData;
-        bombLayer = (int)temp[0];
+        bombLayer = (int)this.gameObject.GetPhotonView().instantiationData[0];
         // Only layer 8 gets the red material; every other layer gets blue.
         if (bombLayer == 8) {
             this.renderer.material = redBombMaterial;
