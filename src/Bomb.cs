@@ -7,12 +7,12 @@ public class Bomb : MonoBehaviour {
     public Material blueBombMaterial;
     public int bombLayer;
 
-    private Text t;
+    private Text prompt;
     private Transform mt;
 
     void Start() {
         mt = this.transform;
-        t = GameObject.Find("Message").transform.GetChild(0).GetComponent<Text>();
+        prompt = GameObject.Find("Message").transform.GetChild(0).GetComponent<Text>();
         // Slot 0 of the instantiation data must hold an int layer, or the cast throws.
         bombLayer = (int)this.gameObject.GetPhotonView().instantiationData[0];
         // Only layer 8 gets the red material; every other layer gets blue.
@@ -26,8 +26,8 @@ public class Bomb : MonoBehaviour {
 
     void Update() {
         // Clears the prompt once the bomb is parented under a root the local client owns.
-        if (mt.parent != null && t.text != string.Empty && mt.root.gameObject.GetPhotonView().isMine) {
-            t.text = string.Empty;
+        if (mt.parent != null && prompt.text != string.Empty && mt.root.gameObject.GetPhotonView().isMine) {
+            prompt.text = string.Empty;
         }
     }
 
@@ -37,13 +37,13 @@ public class Bomb : MonoBehaviour {
         if (col.gameObject.tag == "Player" && col.gameObject.layer != bombLayer) {
             col.GetComponent<FPSController>().grabbedObject = mt;
             if (col.gameObject.GetPhotonView().isMine) {
-                t.text = "Long tap to grab the bomb.";
+                prompt.text = "Long tap to grab the bomb.";
             }
         }
     }
 
     void OnDisable() {
-        t.text = string.Empty;
+        prompt.text = string.Empty;
     }
 
     [PunRPC]
