@@ -17,19 +17,19 @@ public static class Scene {
         b.redBombMaterial = new Material { name = "red" };
         b.blueBombMaterial = new Material { name = "blue" };
         bomb.SendMessage("Start");
-        yield return $"1. bomb of layer {layer}: {b.renderer.material.name}";
+        yield return $"bomb of layer {layer}: {b.renderer.material.name}";
         var player = new GameObject("Player") { tag = "Player", layer = 9 };
         player.AddComponent<PhotonView>().isMine = mine;
         var fps = player.AddComponent<FPSController>();
         bomb.SendMessage("OnTriggerEnter", player.AddComponent<Collider>());
         bomb.SendMessage("Update");
-        yield return $"2. prompt: '{prompt.text}', grabbed: {fps.grabbedObject?.gameObject.name}";
+        yield return $"prompt: '{prompt.text}', grabbed: {fps.grabbedObject?.gameObject.name}";
         bomb.transform.parent = player.transform;
         bomb.SendMessage("Update");
-        yield return $"3. carried, prompt: '{prompt.text}'";
+        yield return $"carried, prompt: '{prompt.text}'";
         PhotonNetwork.isMasterClient = master;
         bomb.SendMessage("Destroy");
-        yield return $"4. Find sees the bomb after Destroy: {GameObject.Find("Bomb") == bomb}";
+        yield return $"Find sees the bomb after Destroy: {GameObject.Find("Bomb") == bomb}";
         var test = new GameObject("Test").AddComponent<Test>();
         new GameObject("Gun").AddComponent<Renderer>().transform.parent = test.transform;
         test.mats = new[] { new Material { name = "green" }, new Material { name = "yellow" } };
@@ -38,13 +38,13 @@ public static class Scene {
         var shots = (IEnumerator)test.gameObject.SendMessage("Start");
         for (int i = 0; i < 3; i++) {
             shots.MoveNext();
-            yield return $"5. {test.transform.GetChild(0).renderer.material.name}, {shots.Current}";
+            yield return $"{test.transform.GetChild(0).renderer.material.name}, {shots.Current}";
         }
         var shot = GameObject.Find("Bullet(Clone)").GetComponent<Rigidbody>();
-        yield return $"5. shooter: {shot.GetComponent<Bullet>().shooter.gameObject.name}, {shot.force}";
+        yield return $"shooter: {shot.GetComponent<Bullet>().shooter.gameObject.name}, {shot.force}";
         var store = new StoreItems();
-        yield return $"6. version {store.GetVersion()}, {store.GetCurrencies().Length} currencies, "
+        yield return $"version {store.GetVersion()}, {store.GetCurrencies().Length} currencies, "
             + $"{store.GetCurrencyPacks().Length} packs, {store.GetCategories().Length} categories";
-        foreach (var good in store.GetGoods()) yield return $"6. {good}";
+        foreach (var good in store.GetGoods()) yield return good.ToString();
     }
 }
