@@ -8,10 +8,10 @@ public class Bomb : MonoBehaviour {
     public int bombLayer;
 
     private Text prompt;
-    private Transform mt;
+    private Transform myTransform;
 
     void Start() {
-        mt = this.transform;
+        myTransform = this.transform;
         prompt = GameObject.Find("Message").transform.GetChild(0).GetComponent<Text>();
         // Slot 0 of the instantiation data must hold an int layer, or the cast throws.
         bombLayer = (int)this.gameObject.GetPhotonView().instantiationData[0];
@@ -26,7 +26,7 @@ public class Bomb : MonoBehaviour {
 
     void Update() {
         // Clears the prompt once the bomb is parented under a root the local client owns.
-        if (mt.parent != null && prompt.text != string.Empty && mt.root.gameObject.GetPhotonView().isMine) {
+        if (myTransform.parent != null && prompt.text != string.Empty && myTransform.root.gameObject.GetPhotonView().isMine) {
             prompt.text = string.Empty;
         }
     }
@@ -35,7 +35,7 @@ public class Bomb : MonoBehaviour {
         // Only players on a layer other than the bomb's can grab it; only the local player sees
         // the prompt.
         if (col.gameObject.tag == "Player" && col.gameObject.layer != bombLayer) {
-            col.GetComponent<FPSController>().grabbedObject = mt;
+            col.GetComponent<FPSController>().grabbedObject = myTransform;
             if (col.gameObject.GetPhotonView().isMine) {
                 prompt.text = "Long tap to grab the bomb.";
             }
